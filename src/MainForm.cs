@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace WordSearchMaker
+{
+    public partial class MainForm : Form
+    {
+        // The puzzle last made by Create; null until then.
+        public WordSearchDefinition wordSearch;
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        private void buttonCreate_Click(object sender, EventArgs e)
+        {
+            string[] words = textBoxWords.Lines.Select(line => line.Trim()).Where(line => line.Length > 0).ToArray();
+            wordSearch = new WordSearchDefinition((int)numericUpDownWidth.Value, (int)numericUpDownHeight.Value, words);
+
+            // All eight directions: every pair but (none, none).
+            List<Direction> directions = new List<Direction>();
+            foreach (DirectionHorizontal h in Enum.GetValues(typeof(DirectionHorizontal)))
+                foreach (DirectionVertical v in Enum.GetValues(typeof(DirectionVertical)))
+                    if (h != DirectionHorizontal.none || v != DirectionVertical.none)
+                        directions.Add(new Direction(h, v));
+
+            wordSearch.Create(directions);
+            ShowWordSearch();
+        }
+
+        private void checkBoxShowSolution_CheckedChanged(object sender, EventArgs e)
+        {
+            // Redraws the same puzzle; nothing to draw before the first Create.
+            if (wordSearch != null)
+                ShowWordSearch();
+        }
+
+        private void ShowWordSearch()
+        {
+            pictureBoxWordSearch.Image = wordSearch.GetBitmap(Color.Black, Color.Black, checkBoxShowSolution.Checked, true, Color.Red, Color.Blue, true);
+        }
+    }
+}
