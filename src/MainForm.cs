@@ -20,16 +20,19 @@ namespace WordSearchMaker
         {
             string[] words = textBoxWords.Lines.Select(line => line.Trim()).Where(line => line.Length > 0).ToArray();
             wordSearch = new WordSearchDefinition((int)numericUpDownWidth.Value, (int)numericUpDownHeight.Value, words);
+            wordSearch.Create(AllDirections());
+            ShowWordSearch();
+        }
 
-            // All eight directions: every pair but (none, none).
+        // All eight directions: every pair but (none, none).
+        public static List<Direction> AllDirections()
+        {
             List<Direction> directions = new List<Direction>();
             foreach (DirectionHorizontal h in Enum.GetValues(typeof(DirectionHorizontal)))
                 foreach (DirectionVertical v in Enum.GetValues(typeof(DirectionVertical)))
                     if (h != DirectionHorizontal.none || v != DirectionVertical.none)
                         directions.Add(new Direction(h, v));
-
-            wordSearch.Create(directions);
-            ShowWordSearch();
+            return directions;
         }
 
         private void checkBoxShowSolution_CheckedChanged(object sender, EventArgs e)

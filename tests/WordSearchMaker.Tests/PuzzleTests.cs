@@ -9,16 +9,6 @@ namespace WordSearchMaker.Tests
     {
         static List<Direction> Right = new List<Direction> { new Direction(DirectionHorizontal.right, DirectionVertical.none) };
 
-        static List<Direction> AllDirections()
-        {
-            var directions = new List<Direction>();
-            foreach (DirectionHorizontal h in new[] { DirectionHorizontal.left, DirectionHorizontal.none, DirectionHorizontal.right })
-                foreach (DirectionVertical v in new[] { DirectionVertical.up, DirectionVertical.none, DirectionVertical.down })
-                    if (h != DirectionHorizontal.none || v != DirectionVertical.none)
-                        directions.Add(new Direction(h, v));
-            return directions;
-        }
-
         internal static bool HasColour(Image image, Color colour)
         {
             var bitmap = (Bitmap)image;
@@ -33,7 +23,7 @@ namespace WordSearchMaker.Tests
         public void CreatePlacesEachWordAlongItsStepAndFillsTheRestWithAToZ()
         {
             var puzzle = new WordSearchDefinition(15, 12, new[] { "PUZZLE", "word", "SEARCH", "GRID" });
-            puzzle.Create(AllDirections());
+            puzzle.Create(MainForm.AllDirections());
 
             var placed = new bool[15, 12];
             Assert.Equal(puzzle.Words, puzzle.WordDefinitions.Cast<WordSearchWordDefinition>().Select(w => w.Value));
@@ -58,7 +48,7 @@ namespace WordSearchMaker.Tests
         public void WordLongerThanTheGridIsDropped()
         {
             var puzzle = new WordSearchDefinition(3, 3, new[] { "LONG", "OK" });
-            puzzle.Create(AllDirections());
+            puzzle.Create(MainForm.AllDirections());
 
             Assert.Equal("OK", Assert.Single(puzzle.WordDefinitions.Cast<WordSearchWordDefinition>()).Value);
         }
