@@ -44,7 +44,11 @@ namespace WordSearchMaker
 
         private void ShowWordSearch()
         {
+            // The bitmap shown before is released once the new one replaces it.
+            Image old = pictureBoxWordSearch.Image;
             pictureBoxWordSearch.Image = wordSearch.GetBitmap(Color.Black, Color.Black, checkBoxShowSolution.Checked, true, Color.Red, Color.Blue, true);
+            if (old != null)
+                old.Dispose();
         }
     }
 }

@@ -196,7 +196,7 @@ namespace WordSearchMaker
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(output);
             
             // Draw a white filled rectangle which is the full size of the image we're creating...
-            g.FillRectangle(new SolidBrush(Color.White), 0, 0, output.Width - 1, output.Height - 1);
+            g.FillRectangle(Brushes.White, 0, 0, output.Width - 1, output.Height - 1);
             
             // Draw a border around the image
             g.DrawRectangle(p, 0, 0, output.Width - 1, output.Height - 1);
@@ -218,17 +218,19 @@ namespace WordSearchMaker
 
                         // A 23 px stroke with round caps draws a capsule. The 21 px white stroke
                         // over it hollows it into a thin outline.
-                        Pen linePen = new Pen(new SolidBrush(solutionCircleColor), gridCellSize - 2);
+                        Pen linePen = new Pen(solutionCircleColor, gridCellSize - 2);
                         linePen.EndCap = System.Drawing.Drawing2D.LineCap.Round;
                         linePen.StartCap = System.Drawing.Drawing2D.LineCap.Round;
 
-                        Pen erasePen = new Pen(new SolidBrush(Color.White), gridCellSize - 4);
+                        Pen erasePen = new Pen(Color.White, gridCellSize - 4);
                         erasePen.EndCap = System.Drawing.Drawing2D.LineCap.Round;
                         erasePen.StartCap = System.Drawing.Drawing2D.LineCap.Round;
 
                         g.DrawLine(linePen, x1, y1, x2, y2);
                         // Moved one pixel inward at each end along the word's direction.
                         g.DrawLine(erasePen, x1 + w.Dx, y1 + w.Dy, x2 - w.Dx, y2 - w.Dy);
+                        linePen.Dispose();
+                        erasePen.Dispose();
                     }
                 }
             }
@@ -248,6 +250,8 @@ namespace WordSearchMaker
 
             Font f = new Font("Arial", 13, FontStyle.Regular);
             Font fw = new Font("Arial", 13, solutionTextIsBold ? FontStyle.Bold : FontStyle.Regular);
+            SolidBrush textBrush = new SolidBrush(textColor);
+            SolidBrush solutionTextBrush = new SolidBrush(solutionTextColor);
             for (int x = 0; x < Width; x++)
             {
                 for (int y = 0; y < Height; y++)
@@ -259,11 +263,19 @@ namespace WordSearchMaker
                     // Word letters get the solution colour and font only when the solution is
                     // shown; otherwise every cell looks alike.
                     if (IsRandomLetter[x, y] || !showSolution)
-                        g.DrawString(Charmap[x,y].ToString().ToUpper(), f, new SolidBrush(textColor), xpos, ypos);
+                        g.DrawString(Charmap[x,y].ToString().ToUpper(), f, textBrush, xpos, ypos);
                     else
-                        g.DrawString(Charmap[x, y].ToString().ToUpper(), fw, new SolidBrush(solutionTextColor), xpos, ypos);
+                        g.DrawString(Charmap[x, y].ToString().ToUpper(), fw, solutionTextBrush, xpos, ypos);
                 }
             }
+
+            // Release the GDI objects made here; only the bitmap goes to the caller.
+            textBrush.Dispose();
+            solutionTextBrush.Dispose();
+            f.Dispose();
+            fw.Dispose();
+            p.Dispose();
+            g.Dispose();
 
             return output;
         }

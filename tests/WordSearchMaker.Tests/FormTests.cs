@@ -80,8 +80,10 @@ namespace WordSearchMaker.Tests
                 Assert.Equal(new Size(200, 150), picture.Image.Size);
                 Assert.True(PuzzleTests.HasColour(picture.Image, Color.Red) && PuzzleTests.HasColour(picture.Image, Color.Blue));
 
+                Image shown = picture.Image;
                 showSolution.Checked = false;
                 Assert.Same(puzzle, form.wordSearch);
+                Assert.Throws<System.ArgumentException>(() => shown.Width);
                 Assert.False(PuzzleTests.HasColour(picture.Image, Color.Red) || PuzzleTests.HasColour(picture.Image, Color.Blue));
             }
         }
