@@ -129,10 +129,8 @@ namespace WordSearchMaker
 
             // First ascertain that the letters will fit in the word search
             // Also check the letters already in there match
-            char c;
-            foreach (char iChar in word)
+            foreach (char c in word)
             {
-                c = iChar;
                 if (x < 0 || y < 0 || x >= Width || y >= Height)
                 {
                     success = false;
@@ -160,9 +158,8 @@ namespace WordSearchMaker
 
                 x = startx;
                 y = starty;
-                foreach (char iChar in word)
+                foreach (char c in word)
                 {
-                    c = iChar;
                     IsRandomLetter[x, y] = false;
                     Charmap[x, y] = c;
                     x += dx;
