@@ -82,8 +82,6 @@ namespace WordSearchMaker
         /// </summary>
         public void Create(List<Direction> directions)
         {
-            int length = Words.Length;
-
             for (int iWordIndex = 0; iWordIndex < Words.Length; iWordIndex++)
             {
                 string currentWord = Words[iWordIndex];
