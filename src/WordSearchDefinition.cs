@@ -68,7 +68,7 @@ namespace WordSearchMaker
                     if (IsRandomLetter[x, y])
                     {
                         // Generate a random letter, and put it in the grid :)
-                        int letterIndex = (int)(rand.NextDouble() * 26.0);
+                        int letterIndex = (int)(rand.NextDouble() * alphabet.Length);
                         Charmap[x, y] = alphabet[letterIndex];
                     }
                 }
